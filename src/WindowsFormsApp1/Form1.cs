@@ -53,7 +53,7 @@ namespace WindowsFormsApp1
         {
             // A Thread object can be started only once. The Unstarted check stops a second click
             // from throwing. Polling needs the port already open.
-            if (sp.IsOpen && thread.ThreadState == ThreadState.Unstarted)
+            if (sp.IsOpen && (thread.ThreadState & ThreadState.Unstarted) != 0)
             {
                 thread.Start();
             }
