@@ -15,6 +15,20 @@ using WindowsFormsApp1;
             this.m = main;
         }
         /// <summary>
+        /// Sets a label's text on the form's own thread. Once the form is closed it has no window
+        /// to show it on, and the text is dropped until the process ends.
+        /// </summary>
+        void mostrar(Label label, string texto)
+        {
+            try
+            {
+                m.Invoke((MethodInvoker)(() => label.Text = texto));
+            }
+            catch (InvalidOperationException)
+            {
+            }
+        }
+        /// <summary>
         /// Runs forever on the worker thread. It polls channels 1 to 7 in turn by sending the
         /// channel number as one byte, then shows each reply on its label.
         /// </summary>
@@ -41,7 +55,7 @@ using WindowsFormsApp1;
             // platform, so the high byte goes in x[1]. For example, high 0x01 and low 0x2C give
             // 300.
             data = BitConverter.ToUInt16(x,0);
-            m.labelADCN1.Text = "ADC 1: " + data.ToString();
+            mostrar(m.labelADCN1, "ADC 1: " + data.ToString());
             Thread.Sleep(1);
 
             data = 2;
@@ -52,7 +66,7 @@ using WindowsFormsApp1;
             x[1] = (Byte)varh;
             x[0] = (Byte)varl;
             data = BitConverter.ToUInt16(x, 0);
-            m.labelADCN2.Text = "ADC 2: " + data.ToString();
+            mostrar(m.labelADCN2, "ADC 2: " + data.ToString());
             Thread.Sleep(1);
 
             data = 3;
@@ -63,7 +77,7 @@ using WindowsFormsApp1;
             x[1] = (Byte)varh;
             x[0] = (Byte)varl;
             data = BitConverter.ToUInt16(x, 0);
-            m.labelADCN3.Text = "ADC 3: " + data.ToString();
+            mostrar(m.labelADCN3, "ADC 3: " + data.ToString());
             Thread.Sleep(1);
 
             data = 4;
@@ -74,7 +88,7 @@ using WindowsFormsApp1;
             x[1] = (Byte)varh;
             x[0] = (Byte)varl;
             data = BitConverter.ToUInt16(x, 0);
-            m.labelADCN4.Text = "ADC 4: " + data.ToString();
+            mostrar(m.labelADCN4, "ADC 4: " + data.ToString());
             Thread.Sleep(1);
 
             data = 5;
@@ -85,7 +99,7 @@ using WindowsFormsApp1;
             x[1] = (Byte)varh;
             x[0] = (Byte)varl;
             data = BitConverter.ToUInt16(x, 0);
-            m.labelADCN5.Text = "ADC 5: " + data.ToString();
+            mostrar(m.labelADCN5, "ADC 5: " + data.ToString());
             Thread.Sleep(1);
 
             data = 6;
@@ -96,7 +110,7 @@ using WindowsFormsApp1;
             x[1] = (Byte)varh;
             x[0] = (Byte)varl;
             data = BitConverter.ToUInt16(x, 0);
-            m.labelADCN6.Text = "ADC 6: " + data.ToString();
+            mostrar(m.labelADCN6, "ADC 6: " + data.ToString());
             Thread.Sleep(1);
 
             data = 7;
@@ -107,7 +121,7 @@ using WindowsFormsApp1;
             x[1] = (Byte)varh;
             x[0] = (Byte)varl;
             data = BitConverter.ToUInt16(x, 0);
-            m.labelADCN7.Text = "ADC 7: " + data.ToString();
+            mostrar(m.labelADCN7, "ADC 7: " + data.ToString());
             Thread.Sleep(1);
         }
         }

@@ -19,9 +19,6 @@ namespace WindowsFormsApp1
             // A background thread does not keep the process alive, so closing the form ends the
             // endless polling loop.
             thread.IsBackground = true;
-            // Hilo sets label text from the worker thread. Without this, debug runs throw
-            // InvalidOperationException on those writes.
-            CheckForIllegalCrossThreadCalls = false;
             string[] s;
             s = SerialPort.GetPortNames();
             for (int i = 0; i < s.Length; i++)

@@ -8,8 +8,9 @@ using WindowsFormsApp1;
 using Xunit;
 
 // Runs Form1 as the program does, against the stand-in board (stubs/board.py) on a pseudo-terminal.
-// No test closes a port or disposes a form: Hilo's worker writes to its labels until the process
-// ends, and the board ends by itself once the process lets go of the port.
+// A test pumps the form's messages while it waits, as Application.Run does, since Hilo's worker
+// hands each label text to the form's thread. No test closes a port or disposes a form: the
+// worker holds the port until the process ends, and the board ends by itself once it is let go.
 public class Form1Tests
 {
     static readonly int[] Values = { 300, 1, 255, 256, 4660, 1023, 65535 };
@@ -72,7 +73,10 @@ public class Form1Tests
         var expected = Values.Select((v, i) => "ADC " + (i + 1) + ": " + v).ToArray();
         Func<string[]> shown = () => Enumerable.Range(1, 7).Select(n => form.Controls["labelADCN" + n].Text).ToArray();
         for (int wait = 0; wait < 50 && !shown().SequenceEqual(expected); wait++)
+        {
+            Application.DoEvents();
             Thread.Sleep(100);
+        }
         Assert.Equal(expected, shown());
         Click(form, "btnIni");
     }
