@@ -32,7 +32,7 @@ using WindowsFormsApp1;
         /// Runs forever on the worker thread. It polls channels 1 to 7 in turn by sending the
         /// channel number as one byte, then shows each reply on its label.
         /// </summary>
-        public void metodo()
+        public void leerCanales()
         {
         int varh =1;
         int varl = 0;

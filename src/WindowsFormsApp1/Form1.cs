@@ -15,7 +15,7 @@ namespace WindowsFormsApp1
         {
             InitializeComponent();
             hilo = new Hilo(this);
-            thread = new Thread(new ThreadStart(hilo.metodo));
+            thread = new Thread(new ThreadStart(hilo.leerCanales));
             // A background thread does not keep the process alive, so closing the form ends the
             // endless polling loop.
             thread.IsBackground = true;
