@@ -44,7 +44,7 @@ namespace WindowsFormsApp1
             this.btnAbrir.TabIndex = 1;
             this.btnAbrir.Text = "Abrir Puerto";
             this.btnAbrir.UseVisualStyleBackColor = true;
-            this.btnAbrir.Click += new System.EventHandler(this.button1_Click);
+            this.btnAbrir.Click += new System.EventHandler(this.btnAbrir_Click);
             // 
             // lblStatus
             // 
@@ -73,7 +73,7 @@ namespace WindowsFormsApp1
             this.btnIni.TabIndex = 4;
             this.btnIni.Text = "Iniciar Lectura";
             this.btnIni.UseVisualStyleBackColor = true;
-            this.btnIni.Click += new System.EventHandler(this.button2_Click);
+            this.btnIni.Click += new System.EventHandler(this.btnIni_Click);
             // 
             // labelADCN2
             // 

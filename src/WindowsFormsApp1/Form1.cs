@@ -26,7 +26,7 @@ namespace WindowsFormsApp1
                 comboBoxPuertosCOM.Items.Add(s[i]);
             }
         }
-        private void button1_Click(object sender, EventArgs e)
+        private void btnAbrir_Click(object sender, EventArgs e)
         {
             try
             {
@@ -46,7 +46,7 @@ namespace WindowsFormsApp1
             }
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void btnIni_Click(object sender, EventArgs e)
         {
             // A Thread object can be started only once. The Unstarted check stops a second click
             // from throwing. Polling needs the port already open.
